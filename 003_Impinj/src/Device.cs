@@ -807,9 +807,11 @@ namespace Impinj
             /// <returns></returns>
             private string kdkVersion()
             {
-                // Since we don't have the AssemblyInformationalVersion attribute in this C# file,
-                // we just return the top-level VERSION file.
-                return "../VERSION";
+                // The text of the top-level VERSION file, which the build embeds in this assembly.
+                using (StreamReader reader = new StreamReader(typeof(Device).Assembly.GetManifestResourceStream("VERSION")))
+                {
+                    return reader.ReadToEnd().Trim();
+                }
             }
 
             /// <summary>

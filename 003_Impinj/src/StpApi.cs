@@ -674,6 +674,7 @@ namespace Impinj
       /// Zero means success, so an error field that was never set reads as success.
       /// </summary>
       ERROR_CODE_SUCCESS = 0,
+      SUCCESS = ERROR_CODE_SUCCESS,
       ERROR_CODE_INVALID_COMMAND = 1,
       ERROR_CODE_INVALID_SET_KEY = 2,
       ERROR_CODE_INVALID_GET_KEY = 3,
