@@ -105,9 +105,9 @@ namespace Impinj
                         Serve(listener.AcceptTcpClient());
                     }
                 }
-                catch (SocketException)
+                catch (Exception e) when (e is SocketException || e is InvalidOperationException)
                 {
-                    // The listener was stopped.
+                    // The listener was stopped, while waiting or between two connections.
                 }
             }
 
