@@ -8,6 +8,7 @@ using OxyPlot;
 using OxyPlot.Axes;
 using OxyPlot.Series;
 using OxyPlot.Pdf;
+using PdfExporter = OxyPlot.Pdf.PdfExporter;
 
 using Microsoft.Win32;
 
