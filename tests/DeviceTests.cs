@@ -32,6 +32,18 @@ namespace Impinj.Tests
             reader.Dispose();
         }
 
+        /// <summary>
+        /// Starts the reader and stops it once a trigger cycle has ended.
+        /// </summary>
+        private void RunUntilAnOperationSummary()
+        {
+            ManualResetEventSlim summaryReceived = new ManualResetEventSlim();
+            device.OperationSummaryReportReceived += report => summaryReceived.Set();
+            device.Start();
+            Assert.True(summaryReceived.Wait(10000));
+            device.Stop();
+        }
+
         [Fact]
         public void GetVersionsGivesTheReadersVersionsAndTheHostsFromVersionFileAndApi()
         {
@@ -68,15 +80,12 @@ namespace Impinj.Tests
             List<DeviceEventReport> deviceEvents = new List<DeviceEventReport>();
             List<OperationSummaryReport> summaries = new List<OperationSummaryReport>();
             List<ReportType> allReports = new List<ReportType>();
-            ManualResetEventSlim summaryReceived = new ManualResetEventSlim();
             device.TagOperationReportReceived += report => tagReports.Add(report);
             device.DeviceEventReportReceived += report => deviceEvents.Add(report);
-            device.OperationSummaryReportReceived += report => { summaries.Add(report); summaryReceived.Set(); };
+            device.OperationSummaryReportReceived += report => summaries.Add(report);
             device.AllReportsReceived += (report, type) => allReports.Add(type);
 
-            device.Start();
-            Assert.True(summaryReceived.Wait(10000));
-            device.Stop();
+            RunUntilAnOperationSummary();
 
             int cycles = summaries.Count;
             Assert.Equal(StandInReader.TAG_TIDS.Length * cycles, tagReports.Count);
@@ -127,13 +136,9 @@ namespace Impinj.Tests
         [Fact]
         public void GetOperationDataCountsTheTagOperationsPerChip()
         {
-            ManualResetEventSlim summaryReceived = new ManualResetEventSlim();
             int tagReports = 0;
             device.TagOperationReportReceived += report => tagReports++;
-            device.OperationSummaryReportReceived += report => summaryReceived.Set();
-            device.Start();
-            Assert.True(summaryReceived.Wait(10000));
-            device.Stop();
+            RunUntilAnOperationSummary();
 
             OperationDataDetails details = device.GetOperationData().OperationDetails;
 

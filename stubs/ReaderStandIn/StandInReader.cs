@@ -114,12 +114,13 @@ namespace Impinj
             private void Serve(TcpClient client)
             {
                 string host = ((IPEndPoint) client.Client.RemoteEndPoint).Address.ToString();
+                Stream stream = client.GetStream();
                 bool handshaken = false;
                 lock (sendLock)
                 {
                     client.NoDelay = true;
                     currentClient = client;
-                    currentStream = client.GetStream();
+                    currentStream = stream;
                 }
                 lock (stateLock)
                 {
@@ -128,7 +129,7 @@ namespace Impinj
                 try
                 {
                     Packet packet;
-                    while ((packet = Frame.Read(client.GetStream())) != null)
+                    while ((packet = Frame.Read(stream)) != null)
                     {
                         if (packet.Command != null)
                         {
