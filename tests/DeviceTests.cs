@@ -101,6 +101,28 @@ namespace Impinj.Tests
         }
 
         [Fact]
+        public void ACartonContentsJobGetsACartonContentsReportOfEachCyclesTags()
+        {
+            List<TagOperationReport> tagReports = new List<TagOperationReport>();
+            List<CartonContentsReport> cartons = new List<CartonContentsReport>();
+            List<ReportType> allReports = new List<ReportType>();
+            device.TagOperationReportReceived += report => tagReports.Add(report);
+            device.CartonContentsReportReceived += report => cartons.Add(report);
+            device.AllReportsReceived += (report, type) => allReports.Add(type);
+            device.SetCartonContentsJob(new CartonContentsJob() { JobId = 41, ReadTid = true });
+
+            RunUntilAnOperationSummary();
+
+            Assert.NotEmpty(cartons);
+            Assert.Equal((uint) tagReports.Count, (uint) cartons.Sum(carton => carton.CartonSize));
+            Assert.Equal((uint) StandInReader.TAG_TIDS.Length, cartons[0].CartonSize);
+            Assert.Equal(tagReports.Take(StandInReader.TAG_TIDS.Length).Select(report => report.Tid.ToHexString()),
+                cartons[0].CartonContentsTag.Select(tag => tag.Tid.ToHexString()));
+            Assert.Equal(CartonContentsResult.CARTON_CONTENTS_RESULT_OK, cartons[0].CartonContentsResult);
+            Assert.Equal(ReportType.REPORT_TYPE_CARTON_CONTENTS, allReports[allReports.Count - 2]);
+        }
+
+        [Fact]
         public void DeviceStateFollowsEngageDisengageStartAndStop()
         {
             Assert.Equal(DeviceOperatingState.DEVICE_OPERATING_STATE_READY, device.GetDeviceState().DeviceOperatingState);

@@ -376,12 +376,19 @@ namespace Impinj
                 DateTime start = DateTime.UtcNow;
                 List<AntennaConfig> antennas;
                 uint fixedFrequency;
+                // While a carton contents job is set, the cycle's tags make up one carton.
+                CartonContentsReport carton = null;
                 lock (stateLock)
                 {
                     triggerCycles++;
                     gpi1State = GpioState.GPIO_STATE_HIGH;
                     antennas = new List<AntennaConfig>(antennasConfig.AntennaConfig);
                     fixedFrequency = deviceConfig.Region == null ? 0 : deviceConfig.Region.FixedFrequency ?? 0;
+                    if (cartonContentsJob != null)
+                    {
+                        Timestamp high = Now();
+                        carton = new CartonContentsReport() { CartonContentsResult = CartonContentsResult.CARTON_CONTENTS_RESULT_OK, StartTimestamp = high, EnterTimestamp = high };
+                    }
                 }
                 SendGpiEvent(GpioState.GPIO_STATE_HIGH);
 
@@ -419,6 +426,10 @@ namespace Impinj
                         };
                         Send(new Packet() { Report = new Report() { TagOperationReport = tagOperationReport } });
                         reported++;
+                        if (carton != null)
+                        {
+                            carton.CartonContentsTag.Add(new CartonContentsTag() { Tid = tagOperationReport.Tid });
+                        }
                     }
                 }
 
@@ -428,6 +439,14 @@ namespace Impinj
                     gpi1State = GpioState.GPIO_STATE_LOW;
                 }
                 SendGpiEvent(GpioState.GPIO_STATE_LOW);
+                if (carton != null)
+                {
+                    Timestamp low = Now();
+                    carton.ExitTimestamp = low;
+                    carton.StopTimestamp = low;
+                    carton.CartonSize = reported;
+                    Send(new Packet() { Report = new Report() { CartonContentsReport = carton } });
+                }
                 OperationSummaryReport summary = new OperationSummaryReport()
                 {
                     Timestamp = Now(),
