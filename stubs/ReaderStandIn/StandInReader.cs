@@ -386,11 +386,10 @@ namespace Impinj
                     fixedFrequency = deviceConfig.Region == null ? 0 : deviceConfig.Region.FixedFrequency ?? 0;
                     if (cartonContentsJob != null)
                     {
-                        Timestamp high = Now();
-                        carton = new CartonContentsReport() { CartonContentsResult = CartonContentsResult.CARTON_CONTENTS_RESULT_OK, StartTimestamp = high, EnterTimestamp = high };
+                        carton = new CartonContentsReport() { CartonContentsResult = CartonContentsResult.CARTON_CONTENTS_RESULT_OK };
                     }
                 }
-                SendGpiEvent(GpioState.GPIO_STATE_HIGH);
+                Timestamp high = SendGpiEvent(GpioState.GPIO_STATE_HIGH);
 
                 uint reported = 0;
                 foreach (AntennaConfig antenna in antennas)
@@ -438,10 +437,12 @@ namespace Impinj
                 {
                     gpi1State = GpioState.GPIO_STATE_LOW;
                 }
-                SendGpiEvent(GpioState.GPIO_STATE_LOW);
+                Timestamp low = SendGpiEvent(GpioState.GPIO_STATE_LOW);
                 if (carton != null)
                 {
-                    Timestamp low = Now();
+                    // The carton enters and starts with the trigger going high, and exits and stops with it going low.
+                    carton.StartTimestamp = high;
+                    carton.EnterTimestamp = high;
                     carton.ExitTimestamp = low;
                     carton.StopTimestamp = low;
                     carton.CartonSize = reported;
@@ -459,10 +460,14 @@ namespace Impinj
                 Send(new Packet() { Report = new Report() { OperationSummaryReport = summary } });
             }
 
-            private void SendGpiEvent(GpioState state)
+            /// <summary>
+            /// Returns the time the event gives.
+            /// </summary>
+            private Timestamp SendGpiEvent(GpioState state)
             {
                 GpiEvent gpiEvent = new GpiEvent() { Timestamp = Now(), GpiState = (uint) state };
                 Send(new Packet() { Report = new Report() { DeviceEventReport = new DeviceEventReport() { GpiEvent = gpiEvent } } });
+                return gpiEvent.Timestamp;
             }
 
             private static Timestamp Now()
