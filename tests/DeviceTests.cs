@@ -201,6 +201,18 @@ namespace Impinj.Tests
             Assert.Null(packet.Command);
             Assert.Equal(StandInReader.TAG_TIDS[1], Assert.Single(packet.Update.AddTidTableEntries.TableEntries.TheTidTableEntries).Tid.ToHexString());
 
+            // Each send closes the socket it opened, so a hundred sends leave no hundred handles.
+            int handles = Directory.GetFiles("/proc/self/fd").Length;
+            for (int i = 0; i < 100; i++)
+            {
+                sender.AddTidTableEntries(entries);
+            }
+            Assert.True(Directory.GetFiles("/proc/self/fd").Length < handles + 50);
+            while (listener.Available > 0)
+            {
+                listener.Receive(ref from);
+            }
+
             sender.RemoveListener("localhost");
             sender.AddTidTableEntries(entries);
             listener.Client.ReceiveTimeout = 500;
@@ -218,7 +230,9 @@ namespace Impinj.Tests
             Stream stream = client.GetStream();
             Assert.Equal("STP", Frame.Read(stream).Command.Connect.HandShake.ApiName);
 
-            byte[] garbage = { 0x00, InternalHelpers.FRAME_MARKER_BYTES[0], InternalHelpers.FRAME_MARKER_BYTES[1], 0x42 };
+            byte[] negativeLength = { 0x80, 0x00, 0x00, 0x10 };
+            byte[] garbage = InternalHelpers.FRAME_MARKER_BYTES.Concat(new[] { InternalHelpers.VERSION_BYTE }).Concat(negativeLength)
+                .Concat(new[] { InternalHelpers.CalculateChecksum(negativeLength), (byte) 0x00, InternalHelpers.FRAME_MARKER_BYTES[0], InternalHelpers.FRAME_MARKER_BYTES[1], (byte) 0x42 }).ToArray();
             Reply refusal = new Reply() { ErrorCode = ErrorCode.ERROR_CODE_COMMAND_REFUSED, ErrorString = "damaged" };
             byte[] damaged = Frame.Encode(new Packet() { Response = new Response() { Connect = new ConnectResp() { Reply = refusal } } });
             damaged[damaged.Length - 1] ^= 0xFF;
@@ -227,6 +241,51 @@ namespace Impinj.Tests
 
             // A delivered damaged frame would have refused the handshake.
             await connect.WaitAsync(TimeSpan.FromSeconds(10));
+            device.NetDisconnect();
+            peer.Stop();
+        }
+
+        [Fact]
+        public async Task ASecondThreadsCommandIsNotSentWhileTheFirstAwaitsItsResponse()
+        {
+            TcpListener peer = new TcpListener(IPAddress.Loopback, 0);
+            peer.Start();
+            Device device = new Device();
+            Task connect = Task.Run(() => device.NetConnect("localhost", (ushort) ((IPEndPoint) peer.LocalEndpoint).Port));
+            using TcpClient client = peer.AcceptTcpClient();
+            Stream stream = client.GetStream();
+            byte[] accepted = Frame.Encode(new Packet() { Response = new Response() { Connect = new ConnectResp() { Reply = new Reply() } } });
+            Frame.Read(stream);
+            stream.Write(accepted);
+            await connect.WaitAsync(TimeSpan.FromSeconds(10));
+
+            Task first = Task.Run(() => device.Connect());
+            Task second = Task.Run(() => device.Connect());
+            Frame.Read(stream);
+            // The other thread's command may come only once this one's response has been taken.
+            Assert.False(client.Client.Poll(500000, SelectMode.SelectRead));
+            stream.Write(accepted);
+            Frame.Read(stream);
+            stream.Write(accepted);
+            await Task.WhenAll(first, second).WaitAsync(TimeSpan.FromSeconds(10));
+            device.NetDisconnect();
+            peer.Stop();
+        }
+
+        [Fact]
+        public async Task ACommandWaitingWhenTheConnectionDropsFailsAndSoDoLaterOnes()
+        {
+            TcpListener peer = new TcpListener(IPAddress.Loopback, 0);
+            peer.Start();
+            Device device = new Device();
+            Task connect = Task.Run(() => device.NetConnect("localhost", (ushort) ((IPEndPoint) peer.LocalEndpoint).Port));
+            using (TcpClient client = peer.AcceptTcpClient())
+            {
+                Assert.NotNull(Frame.Read(client.GetStream()).Command.Connect);
+            }
+
+            await Assert.ThrowsAsync<APIException>(() => connect.WaitAsync(TimeSpan.FromSeconds(10)));
+            await Assert.ThrowsAsync<APIException>(() => Task.Run(() => device.GetDeviceState()).WaitAsync(TimeSpan.FromSeconds(10)));
             device.NetDisconnect();
             peer.Stop();
         }

@@ -6,12 +6,12 @@ namespace Impinj.Tests
 {
     public class MessageTests
     {
-        private static Packet RoundTrip(Packet packet)
+        private static T RoundTrip<T>(T message)
         {
             MemoryStream stream = new MemoryStream();
-            ProtoBuf.Serializer.Serialize(stream, packet);
+            ProtoBuf.Serializer.Serialize(stream, message);
             stream.Position = 0;
-            return ProtoBuf.Serializer.Deserialize<Packet>(stream);
+            return ProtoBuf.Serializer.Deserialize<T>(stream);
         }
 
         [Fact]
@@ -58,6 +58,32 @@ namespace Impinj.Tests
             Assert.Equal(ErrorCode.SUCCESS, sentResponse.GetDeviceState.Reply.ErrorCode);
             Assert.Equal(DeviceOperatingState.DEVICE_OPERATING_STATE_OPERATING, sentResponse.GetDeviceState.DeviceState.DeviceOperatingState);
             Assert.Equal(GpioState.GPIO_STATE_HIGH, sentResponse.GetDeviceState.DeviceState.Gpi1State);
+        }
+
+        [Fact]
+        public void ABytesValueSetToNullAfterDecodingIsNotSentAgain()
+        {
+            EPCMemory epcMemory = RoundTrip(new EPCMemory() { Data = new ByteArray("3000"), Mask = new ByteArray("FFFF"), PcWord = new PCWord() { Data = new ByteArray("3000"), Mask = new ByteArray("F800") } });
+            epcMemory.Data = null;
+            epcMemory.Mask = null;
+            epcMemory.PcWord.Data = null;
+            epcMemory.PcWord.Mask = null;
+            epcMemory = RoundTrip(epcMemory);
+            Assert.Equal(new ByteArray[] { null, null, null, null }, new[] { epcMemory.Data, epcMemory.Mask, epcMemory.PcWord.Data, epcMemory.PcWord.Mask });
+
+            UserMemory userMemory = RoundTrip(new UserMemory() { Data = new ByteArray("ABCD"), Mask = new ByteArray("FF00") });
+            userMemory.Mask = null;
+            Assert.Null(RoundTrip(userMemory).Mask);
+
+            OperationResponsibility responsibility = RoundTrip(new OperationResponsibility() { EpcMemoryMask = new ByteArray("FFFF"), UserMemoryMask = new ByteArray("00FF") });
+            responsibility.EpcMemoryMask = null;
+            Assert.Null(RoundTrip(responsibility).EpcMemoryMask);
+
+            Filter filter = RoundTrip(new Filter() { Data = new ByteArray("E280"), Mask = new ByteArray("FFF0") });
+            filter.Mask = null;
+            filter = RoundTrip(filter);
+            Assert.Equal("E280", filter.Data.ToHexString());
+            Assert.Null(filter.Mask);
         }
 
         [Fact]

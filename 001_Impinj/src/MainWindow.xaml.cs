@@ -173,7 +173,7 @@ namespace Impinj
             {
                 foreach (InterDeviceCommunicationMetrics metrics in operationData.OperationDetails.OperationMetrics.InterDeviceCommunicationMetrics)
                 {
-                    stringBuilder.AppendFormat("\t{0}:", metrics.ToString());
+                    stringBuilder.AppendFormat("\t{0}{1}", metrics.ToString(), Environment.NewLine);
                 }
             }
             else

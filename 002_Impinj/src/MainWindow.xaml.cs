@@ -99,7 +99,14 @@ namespace Impinj
                                         "Error Connecting/Disconnecting",
                                         MessageBoxButton.OK,
                                         MessageBoxImage.Warning);
+                try
+                {
                     ItemEncodeDeviceController.Disconnect();
+                }
+                catch (Exception)
+                {
+                    // The failure is already shown above; a second message would tell nothing new.
+                }
             }
         }
 

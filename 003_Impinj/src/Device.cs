@@ -152,6 +152,7 @@ namespace Impinj
                 rxThread = new Thread(RxThreadFunc);
                 // Background, so an unclosed connection does not keep the process alive.
                 rxThread.IsBackground = true;
+                receiving = true;
                 rxThread.Start();
 
                 // Throws DeviceException if the reader rejects the handshake; the socket and
@@ -257,14 +258,14 @@ namespace Impinj
                     int length;
                     lengthBytes = rxRewindableStreamReader.ReadBytes(4);
                     // Big-endian, mirroring how the length field is written. A top byte of 0x80 or
-                    // more yields a negative length, which passes the upper-bound check.
+                    // more yields a negative length, which is rejected with the too-long ones.
                     length = (lengthBytes[0] << 24)
                              + (lengthBytes[1] << 16)
                              + (lengthBytes[2] << 8)
                              + (lengthBytes[3] << 0);
                     // Bounds the buffer growth that ReadBytes would otherwise do for a corrupted
                     // length.
-                    if (length > InternalHelpers.MAX_SENSIBLE_FRAME_LENGTH)
+                    if (length < 0 || length > InternalHelpers.MAX_SENSIBLE_FRAME_LENGTH)
                     {
                         throw new BadBytesReceivedException();
                     }
@@ -324,7 +325,8 @@ namespace Impinj
 
             /// <summary>
             /// Loops until the stream ends or fails; EndOfRxStreamException is its only way out,
-            /// and any other exception ends the thread unhandled.
+            /// and any other exception ends the thread unhandled. On the way out it wakes the
+            /// command waiting for a response.
             /// </summary>
             private void RxThreadFunc()
             {
@@ -350,6 +352,12 @@ namespace Impinj
                 catch (EndOfRxStreamException)
                 {
                     // Our connection to the proxy is now broken.
+                }
+                // Wakes the command waiting for a response that cannot come now.
+                lock (this)
+                {
+                    receiving = false;
+                    Monitor.Pulse(this);
                 }
             }
 
@@ -474,16 +482,25 @@ namespace Impinj
             /// <param name="toReader">Command message to send to device.</param>
             private Response SendCommandWaitForResponse(Command toReader)
             {
-                // Holding the lock across send and wait makes commands from several threads run
-                // one at a time and keeps each response tied to its command.
+                // Wait gives up the lock on this, so commandLock, held across send and wait, makes
+                // commands from several threads run one at a time and keeps each response tied to
+                // its command.
+                lock (commandLock)
                 lock (this)
                 {
                     TxToReader(toReader);
-                    // Waits with no timeout; if the reader never answers, or the connection drops,
-                    // the caller blocks forever.
-                    Monitor.Wait(this);
+                    // Waits with no timeout; if the reader never answers the caller blocks forever.
+                    // Once the receiver thread has ended no response can come, so none is awaited.
+                    if (receiving)
+                    {
+                        Monitor.Wait(this);
+                    }
                     Response response = toHost;
                     toHost = null;
+                    if (response == null)
+                    {
+                        throw new APIException("No response from the reader; the connection has closed");
+                    }
                     return response;
                 }
             }
@@ -837,6 +854,8 @@ namespace Impinj
             private System.IO.Stream stream = null;
             private RewindableStreamReader rewindableStreamReader = null;
             private Response toHost = null;
+            private bool receiving = false;
+            private readonly object commandLock = new object();
             private ConnectionType connectionType = ConnectionType.NONE;
 
             /// <summary>

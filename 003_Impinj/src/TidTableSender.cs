@@ -103,9 +103,9 @@ namespace Impinj
                 byte[] frameBytes = frameStream.ToArray();
 
                 // Send it to all registered listeners
-                System.Net.Sockets.UdpClient udp = new System.Net.Sockets.UdpClient();
+                using System.Net.Sockets.UdpClient udp = new System.Net.Sockets.UdpClient();
                 // Every listener gets the same frame bytes, built once; a send failure to one
-                // throws and skips the rest.
+                // throws and skips the rest. The socket is closed either way.
                 foreach (string key in m_TidEntryListeners.Keys)
                 {
                     System.Net.IPEndPoint ipPoint = m_TidEntryListeners[key];

@@ -162,10 +162,12 @@ namespace Impinj.STP
         internal void ProtoBeforeSerialization(StreamingContext context)
         {
             EnsureRequiredFieldsArePresent();
+            _wireData = null;
             if (_Data != null)
             {
                 _wireData = _Data.Bytes;
             }
+            _wireMask = null;
             if (_Mask != null)
             {
                 _wireMask = _Mask.Bytes;

@@ -114,16 +114,18 @@ namespace Impinj.STP
 
         /// <summary>
         /// This copies the wrappers into the wire fields before writing. Setting a wrapper to null
-        /// afterwards does not clear an earlier _wire value, so stale bytes can still be sent.
+        /// afterwards clears its _wire value, so nothing is sent for it.
         /// </summary>
         [ProtoBeforeSerialization]
         internal void ProtoBeforeSerialization(StreamingContext context)
         {
             EnsureRequiredFieldsArePresent();
+            _wireData = null;
             if (_Data != null)
             {
                 _wireData = _Data.Bytes;
             }
+            _wireMask = null;
             if (_Mask != null)
             {
                 _wireMask = _Mask.Bytes;

@@ -137,13 +137,15 @@ namespace Impinj.STP {
             // RequiredFieldMissingException and protobuf-net writes nothing for this object.
             this.EnsureRequiredFieldsArePresent();
 
+            _wireData = null;
             if (_Data != null)
             {
                 // protobuf-net serializes only the byte[] shadow fields; the ByteArray properties
                 // are copied into them here so the public value reaches the wire. A null property
-                // leaves the shadow field as it was.
+                // leaves the shadow field cleared, so nothing is sent for it.
                 _wireData = _Data.Bytes;
             }
+            _wireMask = null;
             if (_Mask != null)
             {
                 _wireMask = _Mask.Bytes;

@@ -179,6 +179,7 @@ namespace Impinj.STP
         internal void ProtoBeforeSerialization(global::System.Runtime.Serialization.StreamingContext context)
         {
             EnsureRequiredFieldsArePresent();
+            _wireTagChip = null;
             if (_TagChip != null)
             {
                _wireTagChip = _TagChip.Bytes;

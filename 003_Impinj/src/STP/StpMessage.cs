@@ -342,7 +342,9 @@ namespace Impinj.STP
 
 			// Only the wire byte[] fields carry ProtoMember attributes, so the ByteArray values
 			// must be copied into them here or the masks would not be serialized.
+			_wireEpcMemoryMask = null;
 			if (_EpcMemoryMask != null) { _wireEpcMemoryMask = _EpcMemoryMask.Bytes; }
+			_wireUserMemoryMask = null;
 			if (_UserMemoryMask != null) { _wireUserMemoryMask = _UserMemoryMask.Bytes; }
 		}
 

@@ -409,16 +409,20 @@ namespace Impinj.STP
 		internal void ProtoBeforeSerialization(global::System.Runtime.Serialization.StreamingContext context)
 		{
 			this.EnsureRequiredFieldsArePresent();
-			// A null property leaves its wire field unchanged rather than clearing it.
+			// A null property clears its wire field, so nothing is sent for it.
+			this._wireTid = null;
 			if (this._Tid != null) {
 				this._wireTid = this._Tid.Bytes;
 			}
+			this._wireEpc = null;
 			if (this._Epc != null) {
 				this._wireEpc = this._Epc.Bytes;
 			}
+			this._wireEpcAttempted = null;
 			if (this._EpcAttempted != null) {
 				this._wireEpcAttempted = this._EpcAttempted.Bytes;
 			}
+			this._wireUserMemoryInv = null;
 			if (this._UserMemoryInv != null) {
 				this._wireUserMemoryInv = this._UserMemoryInv.Bytes;
 			}
@@ -583,9 +587,11 @@ namespace Impinj.STP
 		internal void ProtoBeforeSerialization(global::System.Runtime.Serialization.StreamingContext context)
 		{
 			this.EnsureRequiredFieldsArePresent();
+			this._wireTid = null;
 			if (this._Tid != null) {
 				this._wireTid = this._Tid.Bytes;
 			}
+			this._wireEpc = null;
 			if (this._Epc != null) {
 				this._wireEpc = this._Epc.Bytes;
 			}

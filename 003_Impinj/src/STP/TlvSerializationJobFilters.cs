@@ -102,19 +102,21 @@ namespace Impinj.STP
 
     /// <summary>
     /// Must copy Data and Mask into the wire fields before writing, or the properties would never
-    /// reach the stream. Setting a property to null does not clear a wire field that was filled
-    /// earlier, so the old bytes would still be sent.
+    /// reach the stream. Setting a property to null clears a wire field that was filled earlier,
+    /// so nothing is sent for it.
     /// </summary>
     [ProtoBeforeSerialization]
     internal void ProtoBeforeSerialization(StreamingContext context)
     {
       EnsureRequiredFieldsArePresent();
 
+      this._wireData = null;
       if (this.Data != null)
       {
         this._wireData = this.Data.Bytes;
       }
 
+      this._wireMask = null;
       if (this.Mask != null)
       {
         this._wireMask = this.Mask.Bytes;
