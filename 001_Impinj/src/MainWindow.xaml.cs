@@ -117,7 +117,14 @@ namespace Impinj
                 // Show the inner exception's message on its own line only when there is one.
                 MessageBox.Show(string.Format("Exception getting OperationData:{0}{1}{2}", Environment.NewLine, ex.Message, ex.InnerException == null ? string.Empty : Environment.NewLine + ex.InnerException.Message), "Error getting OperationData", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 // Disconnect is also attempted when the fetch fails.
-                ItemEncodeVerifyDevice.NetDisconnect();
+                try
+                {
+                    ItemEncodeVerifyDevice.NetDisconnect();
+                }
+                catch (Exception)
+                {
+                    // Throws when the connection never opened; the message above has told why.
+                }
             }
         }
 
@@ -250,7 +257,14 @@ namespace Impinj
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format("Exception setting Volume License:{0}{1}{2}", Environment.NewLine, ex.Message, ex.InnerException == null ? string.Empty : Environment.NewLine + ex.InnerException.Message), "Error setting Volume License", MessageBoxButton.OK, MessageBoxImage.Exclamation);
-                ItemEncodeVerifyDevice.NetDisconnect();
+                try
+                {
+                    ItemEncodeVerifyDevice.NetDisconnect();
+                }
+                catch (Exception)
+                {
+                    // Throws when the connection never opened; the message above has told why.
+                }
             }
         }
 

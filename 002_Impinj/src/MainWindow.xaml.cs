@@ -164,8 +164,15 @@ namespace Impinj
             // that was never connected.
             if (ItemEncodeDeviceController != null && isConnected)
             {
-                ItemEncodeDeviceController.Stop();
-                ItemEncodeDeviceController.Disconnect();
+                try
+                {
+                    ItemEncodeDeviceController.Stop();
+                    ItemEncodeDeviceController.Disconnect();
+                }
+                catch (Exception)
+                {
+                    // A reader that has gone away cannot be stopped; the window closes all the same.
+                }
                 ItemEncodeDeviceController = null;
             }
         }
