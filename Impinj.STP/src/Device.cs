@@ -132,7 +132,7 @@ namespace Impinj
                 {
                     // Any failure here resets all three connection fields before rethrowing, so a
                     // later attempt starts from nothing.
-                    tcpClient = new TcpClient(reader, (int) port);
+                    tcpClient = new TcpClient(reader, port);
                     stream = tcpClient.GetStream();
                     rewindableStreamReader = new RewindableStreamReader(stream);
                     connectionType = ConnectionType.SOCKET;
@@ -236,8 +236,8 @@ namespace Impinj
                     byte[] frameMarkerBytes;
                     // A mismatch here means the stream is out of step; the catch below slides
                     // forward one byte at a time until a marker lines up.
-                    frameMarkerBytes = rxRewindableStreamReader.ReadBytes(4);
-                    for (int i = 0; i < 4; i++)
+                    frameMarkerBytes = rxRewindableStreamReader.ReadBytes(InternalHelpers.FRAME_MARKER_BYTES.Length);
+                    for (int i = 0; i < InternalHelpers.FRAME_MARKER_BYTES.Length; i++)
                     {
                         if (frameMarkerBytes[i] != InternalHelpers.FRAME_MARKER_BYTES[i])
                         {

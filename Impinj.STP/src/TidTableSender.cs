@@ -18,7 +18,7 @@ namespace Impinj
                 // addresses reaches just one of them.
                 System.Net.IPAddress[] ipList = System.Net.Dns.GetHostAddresses(listenerNameOrIP);
                 System.Net.IPAddress ip = ipList[0];
-                System.Net.IPEndPoint ipPoint = new System.Net.IPEndPoint(ip, (int) InternalHelpers.PORT);
+                System.Net.IPEndPoint ipPoint = new System.Net.IPEndPoint(ip, InternalHelpers.PORT);
                 // Keyed by the resolved address text, so adding the same host twice throws from
                 // Dictionary.Add rather than sending duplicates.
                 m_TidEntryListeners.Add(ip.ToString(), ipPoint);
@@ -60,14 +60,13 @@ namespace Impinj
             /// </summary>
             private void BroadcastPacket(Packet toReader)
             {
-                // Turn the protobufs Command into a byte array
+                // Turn the protobufs Packet into a byte array
                 System.IO.MemoryStream protobufsStream = new System.IO.MemoryStream();
                 ProtoBuf.Serializer.Serialize(protobufsStream, toReader);
-                byte[] commandBytes = protobufsStream.ToArray();
-                int commandLength = commandBytes.Length;
+                byte[] packetBytes = protobufsStream.ToArray();
 
-                // Encapsulate the Command in a frame
-                BroadcastFrame(commandBytes, commandLength);
+                // Encapsulate the Packet in a frame
+                BroadcastFrame(packetBytes, packetBytes.Length);
             }
 
             /// <summary>
