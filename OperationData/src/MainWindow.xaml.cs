@@ -153,9 +153,9 @@ namespace Impinj
                 // Argument {1} is the newline, so each chip block starts with a blank line before
                 // its TID prefix.
                 stringBuilder.AppendLine(string.Format("{1}TID prefix:\t{0}", metrics.TagChip.ToHexString(), Environment.NewLine));
-                stringBuilder.AppendLine(string.Format("\t\t\t\tTotal\t\tPass\t\tFail\t\tVoid"));
+                stringBuilder.AppendLine("\t\t\t\tTotal\t\tPass\t\tFail\t\tVoid");
                 // 78 dashes, the same width as the closing rule after the rows.
-                stringBuilder.AppendLine(string.Format("{0}", GenerateUnderline(78)));
+                stringBuilder.AppendLine(GenerateUnderline(78));
                 // Rows are written only for metric groups the reader returned. Inventory and
                 // Carton Contents have no Void column.
                 if (metrics.InventoryMetrics != null) { stringBuilder.AppendFormat("Inventory:\t\t\t{0}\t\t{1}\t\t{2}{3}", metrics.InventoryMetrics.TotalCount, metrics.InventoryMetrics.PassCount, metrics.InventoryMetrics.FailCount, Environment.NewLine); }
@@ -165,7 +165,7 @@ namespace Impinj
                 if (metrics.EncodeMetrics != null) { ulong voidValue = (ulong)(metrics.EncodeMetrics.VoidCount == null ? 0 : metrics.EncodeMetrics.VoidCount); stringBuilder.AppendFormat("Encode:\t\t\t\t{0}\t\t{1}\t\t{2}\t\t{3}{4}", metrics.EncodeMetrics.TotalCount, metrics.EncodeMetrics.PassCount, metrics.EncodeMetrics.FailCount, voidValue, Environment.NewLine); }
                 if (metrics.VerifyDataMetrics != null) { ulong voidValue = (ulong)(metrics.VerifyDataMetrics.VoidCount == null ? 0 : metrics.VerifyDataMetrics.VoidCount); stringBuilder.AppendFormat("Verify Tag Chip Data:\t{0}\t\t{1}\t\t{2}\t\t{3}{4}", metrics.VerifyDataMetrics.TotalCount, metrics.VerifyDataMetrics.PassCount, metrics.VerifyDataMetrics.FailCount, voidValue, Environment.NewLine); }
                 if (metrics.CartonContentsMetrics != null) { stringBuilder.AppendFormat("Carton Contents:\t\t{0}\t\t{1}\t\t{2}{3}", metrics.CartonContentsMetrics.TotalCount, metrics.CartonContentsMetrics.PassCount, metrics.CartonContentsMetrics.FailCount, Environment.NewLine); }
-                stringBuilder.AppendLine(string.Format("{0}", GenerateUnderline(78)));
+                stringBuilder.AppendLine(GenerateUnderline(78));
             }
             stringBuilder.AppendFormat("{0}Monza Encoding:{0}", Environment.NewLine);
             stringBuilder.AppendFormat("\tCurrent Monza Volume Key ID:\t\t{0}{1}", operationData.OperationDetails.MonzaVolumeKeyId.ToString(), Environment.NewLine);
@@ -206,7 +206,7 @@ namespace Impinj
         {
             // Reports are appended rather than replacing the text, and scrolling keeps the newest
             // one in view.
-            consoleTextBox.AppendText(message.ToString() + Environment.NewLine);
+            consoleTextBox.AppendText(message + Environment.NewLine);
             consoleTextBox.ScrollToEnd();
         }
 
@@ -251,7 +251,7 @@ namespace Impinj
                 // The key is sent as ASCII bytes; any non-ASCII character becomes '?'.
                 licenseKey.LicenseKeyPayload = new ByteArray(Encoding.ASCII.GetBytes(VolumeLicenseField));
                 ItemEncodeVerifyDevice.AddLicenseKey(licenseKey);
-                consoleTextBox.AppendText(string.Format("Done."));
+                consoleTextBox.AppendText("Done.");
                 ItemEncodeVerifyDevice.NetDisconnect();
             }
             catch (Exception ex)

@@ -61,9 +61,8 @@ namespace Impinj
                         MessageBox.Show("You must enter a valid hostname", "Invalid hostname", MessageBoxButton.OK, MessageBoxImage.Warning);
                         return;
                     }
-                    string SpeedwayRFirmwareVersion = String.Empty;
                     ItemEncodeDeviceController = new DeviceController();
-                    SpeedwayRFirmwareVersion = ItemEncodeDeviceController.Connect(SpeedwayRHostname);
+                    string SpeedwayRFirmwareVersion = ItemEncodeDeviceController.Connect(SpeedwayRHostname);
                     // Bindings in the window read from the controller, so this must follow the new
                     // instance.
                     DataContext = ItemEncodeDeviceController;
